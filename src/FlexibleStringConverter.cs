@@ -14,7 +14,8 @@ namespace Garvaria.WPF.Engine
             {
                 return reader.GetString();
             }
-            return JsonDocument.ParseValue(ref reader).RootElement.GetRawText();
+            using var document = JsonDocument.ParseValue(ref reader);
+            return document.RootElement.GetRawText();
         }
 
         public override void Write(Utf8JsonWriter writer, string value, JsonSerializerOptions options)
